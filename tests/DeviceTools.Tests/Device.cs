@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
 
@@ -17,6 +18,12 @@ namespace DeviceTools.Tests
     class Device
     {
         public readonly string StatePath = Path.Combine(Path.GetTempPath(), "device-" + Guid.NewGuid().ToString("N") + ".xml");
+
+        // Mono reads MONO_REGISTRY_PATH once, at the process's first use of the registry.
+        static Device()
+        {
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", Path.Combine(Path.GetTempPath(), "registry-" + Guid.NewGuid().ToString("N")));
+        }
 
         public Device()
         {
@@ -42,6 +49,30 @@ namespace DeviceTools.Tests
             XDocument state = State;
             change(state);
             state.Save(StatePath);
+        }
+
+        /// <summary>
+        /// Creates and shows a form of a program in this process, on this device.
+        /// </summary>
+        public T Open<T>() where T : Form, new()
+        {
+            Environment.SetEnvironmentVariable("WINDOWS_DEVICE_STATE", StatePath);
+            T form = new T();
+            form.Show();
+            return form;
+        }
+
+        public static T Control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// An item of the form's status bar, such as its status label.
+        /// </summary>
+        public static ToolStripItem StatusItem(Form form, string name)
+        {
+            return form.Controls.OfType<StatusStrip>().Single().Items.Find(name, false).Single();
         }
 
         public string Run(string program, params string[] args)
