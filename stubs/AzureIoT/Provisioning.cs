@@ -1,0 +1,78 @@
+// Stand-in for the Azure IoT provisioning client: the provisioning service is a cloud server that
+// is not rebuilt here, so registration answers from the values the client is given.
+using System;
+using System.Threading.Tasks;
+using Microsoft.Azure.Devices.Provisioning.Client.Transport;
+using Microsoft.Azure.Devices.Shared;
+
+namespace Microsoft.Azure.Devices.Provisioning.Client.Transport
+{
+    public abstract class ProvisioningTransportHandler
+    {
+    }
+
+    public class ProvisioningTransportHandlerMqtt : ProvisioningTransportHandler
+    {
+        public ProvisioningTransportHandlerMqtt(TransportFallbackType transportFallback)
+        {
+            TransportFallback = transportFallback;
+        }
+
+        public TransportFallbackType TransportFallback { get; }
+    }
+}
+
+namespace Microsoft.Azure.Devices.Provisioning.Client
+{
+    public class ProvisioningRegistrationAdditionalData
+    {
+        public string JsonData { get; set; }
+    }
+
+    public class DeviceRegistrationResult
+    {
+        public DeviceRegistrationResult(string deviceId, string assignedHub)
+        {
+            DeviceId = deviceId;
+            AssignedHub = assignedHub;
+        }
+
+        public string DeviceId { get; }
+
+        public string AssignedHub { get; }
+    }
+
+    public class ProvisioningDeviceClient
+    {
+        readonly SecurityProvider securityProvider;
+
+        ProvisioningDeviceClient(string globalDeviceEndpoint, string idScope, SecurityProvider securityProvider, ProvisioningTransportHandler transport)
+        {
+            GlobalDeviceEndpoint = globalDeviceEndpoint;
+            IdScope = idScope;
+            this.securityProvider = securityProvider;
+            Transport = transport;
+        }
+
+        public string GlobalDeviceEndpoint { get; }
+
+        public string IdScope { get; }
+
+        public ProvisioningTransportHandler Transport { get; }
+
+        public static ProvisioningDeviceClient Create(string globalDeviceEndpoint, string idScope, SecurityProvider securityProvider, ProvisioningTransportHandler transport)
+        {
+            return new ProvisioningDeviceClient(globalDeviceEndpoint, idScope, securityProvider, transport);
+        }
+
+        /// <summary>
+        /// Registers the device under its security provider's registration id, on the hub that
+        /// IOT_HUB_HOSTNAME names, or on this machine.
+        /// </summary>
+        public Task<DeviceRegistrationResult> RegisterAsync(ProvisioningRegistrationAdditionalData data)
+        {
+            string hub = Environment.GetEnvironmentVariable("IOT_HUB_HOSTNAME") ?? "localhost";
+            return Task.FromResult(new DeviceRegistrationResult(securityProvider.GetRegistrationID(), hub));
+        }
+    }
+}
