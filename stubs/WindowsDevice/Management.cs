@@ -81,7 +81,7 @@ namespace System.Management
         /// </summary>
         public ManagementObject(string path)
         {
-            Match match = Regex.Match(path, @"^(?:(?<scope>.*):)?(?<class>\w+)\.(?<keys>.*)$");
+            Match match = Regex.Match(path, @"^(?:(?<scope>[^:']*):)?(?<class>\w+)\.(?<keys>.*)$");
             if (!match.Success)
             {
                 throw new ArgumentException("Invalid object path: " + path);
