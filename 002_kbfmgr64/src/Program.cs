@@ -60,7 +60,7 @@ namespace kbfmgr64
             }
 
             // Turn the Keyboard Filter Service On or Off
-            if (args.Length != 0 && args[0].ToUpper() == "FILTER")
+            if (args.Length > 1 && args[0].ToUpper() == "FILTER")
             {
                 // Commands and their options are compared upper-cased, so "Filter on" and "FILTER
                 // ON" behave the same.
@@ -112,7 +112,7 @@ namespace kbfmgr64
             }
 
             // Suppored Keyboard Filter settings to change
-            if (args.Length != 0 && args[0].ToUpper() == "SET")
+            if (args.Length > 2 && args[0].ToUpper() == "SET")
             {
 
                 // Disable Keyboard Filter for Administrators
@@ -193,7 +193,7 @@ namespace kbfmgr64
                 }
             }
             // Enable or Disable individual key combinations
-            if (args.Length != 0 && args[0].ToUpper() == "ENABLE")
+            if (args.Length > 1 && args[0].ToUpper() == "ENABLE")
             {
                 ManagementObjectSearcher queryResults =
                 new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
@@ -224,7 +224,7 @@ namespace kbfmgr64
                 }
             }
 
-            if (args.Length != 0 && args[0].ToUpper() == "DISABLE")
+            if (args.Length > 1 && args[0].ToUpper() == "DISABLE")
             {
                 ManagementObjectSearcher queryResults =
                 new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
@@ -258,6 +258,9 @@ namespace kbfmgr64
             if (args.Length != 0 && (args[0].ToUpper() == "HELP" ||
                 args[0].ToString() == "?") ||
                 args.Length == 0 ||
+                // A command without its setting, value or key id prints the usage too.
+                (args.Length == 1 && !args[0].Equals("get-config", StringComparison.OrdinalIgnoreCase)) ||
+                (args.Length == 2 && args[0].Equals("set", StringComparison.OrdinalIgnoreCase)) ||
                 (args.Length != 0 && !args[0].Equals("get-config", StringComparison.OrdinalIgnoreCase) &&
                 !args[0].Equals("set", StringComparison.OrdinalIgnoreCase) &&
                 !args[0].Equals("enable", StringComparison.OrdinalIgnoreCase) &&

@@ -25,9 +25,14 @@ namespace DeviceTools.Tests
         [InlineData("help")]
         [InlineData("?")]
         [InlineData("unknown")]
-        public void HelpAndUnknownCommandsPrintUsage(string command)
+        [InlineData("filter")]
+        [InlineData("set")]
+        [InlineData("set admin")]
+        [InlineData("enable")]
+        [InlineData("disable")]
+        public void HelpUnknownCommandsAndMissingArgumentsPrintUsage(string command)
         {
-            string output = device.Run("kbfmgr64", command);
+            string output = device.Run("kbfmgr64", command.Split(' '));
 
             Assert.Contains("usage: kbfmgr64 [command] [settings]", output);
             Assert.DoesNotContain("UWF is enabled", output);
