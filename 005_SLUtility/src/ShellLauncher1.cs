@@ -50,22 +50,6 @@ namespace SLUtility
             ManagementClass mc = new ManagementClass(ms.Path.Path, "WESL_UserSetting", null);
             
             
-            //status of shell launcher
-            ManagementBaseObject slEnabled = mc.InvokeMethod("IsEnabled", null, null);
-
-            // The WMI boolean is compared through its string form, so only "True" counts as
-            // enabled.
-            if(slEnabled["Enabled"].ToString() == "True")
-            {
-                txtSLStatus.ForeColor = Color.DarkGreen;
-                txtSLStatus.Text = "Enabled";
-            }
-            else
-            {
-                txtSLStatus.ForeColor = Color.DarkRed;
-                txtSLStatus.Text = "Disabled";
-            }
-
             try
             {
                 ManagementBaseObject customLauncher = mc.InvokeMethod("GetDefaultShell", null, null);
@@ -91,8 +75,24 @@ namespace SLUtility
             catch(Exception e)
             {
                 e.ToString();
-                txtSLStatus.Text = "No Default Shell";
+                txtDefaultShell.Text = "No Default Shell";
                 
+            }
+
+            //status of shell launcher
+            ManagementBaseObject slEnabled = mc.InvokeMethod("IsEnabled", null, null);
+
+            // The WMI boolean is compared through its string form, so only "True" counts as
+            // enabled.
+            if(slEnabled["Enabled"].ToString() == "True")
+            {
+                txtSLStatus.ForeColor = Color.DarkGreen;
+                txtSLStatus.Text = "Enabled";
+            }
+            else
+            {
+                txtSLStatus.ForeColor = Color.DarkRed;
+                txtSLStatus.Text = "Disabled";
             }
 
             //get user shells

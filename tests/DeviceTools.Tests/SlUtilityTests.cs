@@ -35,7 +35,8 @@ namespace DeviceTools.Tests
         {
             using (ShellLauncher1 form = device.Open<ShellLauncher1>())
             {
-                Assert.Equal("No Default Shell", Device.Control<TextBox>(form, "txtSLStatus").Text);
+                Assert.Equal("No Default Shell", Device.Control<TextBox>(form, "txtDefaultShell").Text);
+                Assert.Equal("Disabled", Device.Control<TextBox>(form, "txtSLStatus").Text);
                 Assert.Equal(Color.DarkRed, Device.Control<TextBox>(form, "txtSLStatus").ForeColor);
                 Assert.Empty(Rows(form));
                 Assert.Equal("Ready", Device.StatusItem(form, "sslStatus").Text);
