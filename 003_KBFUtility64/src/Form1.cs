@@ -1188,1154 +1188,1161 @@ namespace KBFUtility64
         /// </summary>
         private void btnSaveChanges_Click(object sender, EventArgs e)
         {
-            // The status text is set before the work starts. It is replaced only when the save
-            // gets to the end.
+            // The status text is set before the work starts. It is replaced when the save gets to
+            // the end, or by the error that stops it.
             lblStatus.Text = "Saving...";
 
-            // The rows are queried again instead of reusing the objects loaded by kbStatus. Each
-            // Put therefore goes to an instance fetched just now.
-            ManagementObjectSearcher moSearcherWKF1 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
-            // Each matching row is written with its own Put as soon as it is reached. No try
-            // surrounds the save, so if a query, a null Name or a Put throws, the rows already
-            // written stay changed. The rows after it, the registry values and the "Changes
-            // Saved." text are all skipped.
-            foreach (ManagementObject queryObj in moSearcherWKF1.Get())
+            try
             {
-                if (queryObj["Name"].ToString() == "DisableKeyboardFilterForAdministrators")
+                // The rows are queried again instead of reusing the objects loaded by kbStatus. Each
+                // Put therefore goes to an instance fetched just now.
+                ManagementObjectSearcher moSearcherWKF1 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
+                // Each matching row is written with its own Put as soon as it is reached. If a
+                // query, a null Name or a Put throws, the rows already written stay changed. The
+                // rows after it, the registry values and the "Changes Saved." text are all skipped,
+                // and the status bar shows the error.
+                foreach (ManagementObject queryObj in moSearcherWKF1.Get())
                 {
-                    // One Put per matching row, whichever branch runs. A setting is written even
-                    // when its value did not change.
-                    if (chkBoxDisableKeyboardFilterForAdministrators.Checked)
+                    if (queryObj["Name"].ToString() == "DisableKeyboardFilterForAdministrators")
                     {
-                        // Lowercase "true" matches the case-sensitive read test in kbStatus.
-                        // Writing "True" here would make the box read back unchecked on the next
-                        // refresh.
-                        queryObj["Value"] = "true";
-                        queryObj.Put();
+                        // One Put per matching row, whichever branch runs. A setting is written even
+                        // when its value did not change.
+                        if (chkBoxDisableKeyboardFilterForAdministrators.Checked)
+                        {
+                            // Lowercase "true" matches the case-sensitive read test in kbStatus.
+                            // Writing "True" here would make the box read back unchecked on the next
+                            // refresh.
+                            queryObj["Value"] = "true";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Value"] = "false";
+                            queryObj.Put();
+                        }
                     }
-                    else
+                    if (queryObj["Name"].ToString() == "ForceOffAccessibility")
                     {
-                        queryObj["Value"] = "false";
+                        if (chkBoxForceOffAccessibility.Checked)
+                        {
+                            queryObj["Value"] = "true";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Value"] = "false";
+                            queryObj.Put();
+                        }
+                    }
+                    // The breakout value is always written from the text box, including when the text
+                    // is unchanged.
+                    if (queryObj["Name"].ToString() == "BreakoutKeyScanCode")
+                    {
+                        // The text goes to WMI exactly as typed. This code does no parsing or range
+                        // check, so any conversion or rejection is left to the provider when Put runs.
+                        // The label beside the box asks for a decimal value.
+                        queryObj["Value"] = txtBoxBreakOut.Text.ToString();
                         queryObj.Put();
                     }
                 }
-                if (queryObj["Name"].ToString() == "ForceOffAccessibility")
-                {
-                    if (chkBoxForceOffAccessibility.Checked)
-                    {
-                        queryObj["Value"] = "true";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Value"] = "false";
-                        queryObj.Put();
-                    }
-                }
-                // The breakout value is always written from the text box, including when the text
-                // is unchanged.
-                if (queryObj["Name"].ToString() == "BreakoutKeyScanCode")
-                {
-                    // The text goes to WMI exactly as typed. This code does no parsing or range
-                    // check, so any conversion or rejection is left to the provider when Put runs.
-                    // The label beside the box asks for a decimal value.
-                    queryObj["Value"] = txtBoxBreakOut.Text.ToString();
-                    queryObj.Put();
-                }
-            }
 
-            ManagementObjectSearcher moSearcherWKF2 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
-            // Only rows whose Id matches one of the strings below are written. Any other
-            // predefined key keeps its current Enabled value. A checkbox whose Id has no row here
-            // is not saved at all.
-            foreach (ManagementObject queryObj in moSearcherWKF2.Get())
-            {
-                // The same case-sensitive Id strings as in kbStatus. A row is written only when
-                // its Id matches one of them exactly.
-                if (queryObj["Id"].ToString() == "LShift+LAlt+PrintScrn")
-                {
-                    if (chkBoxLeftAltLeftShiftPrintScreen.Checked)
-                    {
-                        // Checked is written as "True" and unchecked as "False", matching the
-                        // capitalised test in kbStatus, so a saved box reads back in the same
-                        // state.
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "LShift+LAlt+NumLock")
-                {
-                    if (chkBoxLeftAltLeftShiftNumLock.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+U")
-                {
-                    if (chkBoxWindowsU.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Alt+F4")
-                {
-                    if (chkBoxAltF4.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl+F4")
-                {
-                    if (chkBoxCtrlF4.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+F1")
-                {
-                    if (chkBoxWindowsF1.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Alt+Space")
-                {
-                    if (chkBoxAltSpacebar.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl+Esc")
-                {
-                    if (chkBoxCtrlEsc.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl+Win+F")
-                {
-                    if (chkBoxCtrlWindowsF.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Break")
-                {
-                    if (chkBoxWindowsBreak.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+E")
-                {
-                    if (chkBoxWindowsE.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+F")
-                {
-                    if (chkBoxWindowsF.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+P")
-                {
-                    if (chkBoxWindowsP.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+R")
-                {
-                    if (chkBoxWindowsR.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Alt+Tab")
-                {
-                    if (chkBoxAltTab.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl+Tab")
-                {
-                    if (chkBoxCtrlTab.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Tab")
-                {
-                    if (chkBoxWindowsTab.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+D")
-                {
-                    if (chkBoxWindowsD.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+M")
-                {
-                    if (chkBoxWindowsM.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Home")
-                {
-                    if (chkBoxWindowsHome.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+T")
-                {
-                    if (chkBoxWindowsT.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+B")
-                {
-                    if (chkBoxWindowsB.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+-")
-                {
-                    if (chkBoxWindowsMinusSign.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win++")
-                {
-                    if (chkBoxWindowsPlusSign.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Esc")
-                {
-                    if (chkBoxWindowsEsc.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Up")
-                {
-                    if (chkBoxWindowsUpArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Down")
-                {
-                    if (chkBoxWindowsDownArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Left")
-                {
-                    if (chkBoxWindowsLeftArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Right")
-                {
-                    if (chkBoxWindowsRightArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Shift+Up")
-                {
-                    if (chkBoxWindowsShiftUpArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Shift+Down")
-                {
-                    if (chkBoxWindowsShiftDownArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Shift+Left")
-                {
-                    if (chkBoxWindowsShiftLeftArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Shift+Right")
-                {
-                    if (chkBoxWindowsShiftRightArrow.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Space")
-                {
-                    if (chkBoxWindowsSpacebar.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+O")
-                {
-                    if (chkBoxWindowsO.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+PageUp")
-                {
-                    if (chkBoxWindowsPageUp.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+PageDown")
-                {
-                    if (chkBoxWindowsPageDown.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+.")
-                {
-                    if (chkBoxWindowsPeriod.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+C")
-                {
-                    if (chkBoxWindowsC.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+I")
-                {
-                    if (chkBoxWindowsI.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+K")
-                {
-                    if (chkBoxWindowsK.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+H")
-                {
-                    if (chkBoxWindowsH.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Q")
-                {
-                    if (chkBoxWindowsQ.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+W")
-                {
-                    if (chkBoxWindowsW.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+Z")
-                {
-                    if (chkBoxWindowsZ.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+/")
-                {
-                    if (chkBoxWindowsSlash.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+J")
-                {
-                    if (chkBoxWindowsJ.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+,")
-                {
-                    if (chkBoxWindowsComma.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+V")
-                {
-                    if (chkBoxWindowsV.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Alt")
-                {
-                    if (chkBoxAlt.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Application")
-                {
-                    if (chkBoxApplication.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl")
-                {
-                    if (chkBoxCtrl.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Shift")
-                {
-                    if (chkBoxShift.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Windows")
-                {
-                    if (chkBoxWindows.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Ctrl+Alt+Del")
-                {
-                    if (chkBoxCtrlAltDelete.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Shift+Ctrl+Esc")
-                {
-                    if (chkBoxShiftCtrlEsc.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "Win+L")
-                {
-                    if (chkBoxWindowsL.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "LaunchMail")
-                {
-                    if (chkBoxLaunchMail.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "LaunchMediaSelect")
-                {
-                    if (chkBoxLaunchMediaSelect.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "LaunchApp1")
-                {
-                    if (chkBoxLaunchApp1.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "LaunchApp2")
-                {
-                    if (chkBoxLaunchApp2.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserBack")
-                {
-                    if (chkBoxBrowserBack.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserForward")
-                {
-                    if (chkBoxBrowserForward.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserRefresh")
-                {
-                    if (chkBoxBrowserRefresh.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserStop")
-                {
-                    if (chkBoxBrowserStop.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserSearch")
-                {
-                    if (chkBoxBrowserSearch.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserFavorites")
-                {
-                    if (chkBoxBrowserFavorites.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "BrowserHome")
-                {
-                    if (chkBoxBrowserHome.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "VolumeMute")
-                {
-                    if (chkBoxVolumeMute.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "VolumeDown")
-                {
-                    if (chkBoxVolumeDown.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "VolumeUp")
-                {
-                    if (chkBoxVolumeUp.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "MediaNext")
-                {
-                    if (chkBoxMediaNext.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "MediaPrev")
-                {
-                    if (chkBoxMediaPrev.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "MediaStop")
-                {
-                    if (chkBoxMediaStop.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "MediaPlayPause")
-                {
-                    if (chkBoxMediaPlayPause.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                // AltWin, CtrlWin and ShiftWin are written to WMI here from the same checkboxes
-                // that are also written to the registry further down. Both stores end up with the
-                // same state. On the next read the registry copy is what the boxes show.
-                if (queryObj["Id"].ToString() == "AltWin")
-                {
-                    if (chkBoxAltWin.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "CtrlWin")
-                {
-                    if (chkBoxCtrlWindows.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "ShiftWin")
-                {
-                    if (chkBoxShiftWin.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
-                    }
-                }
-                if (queryObj["Id"].ToString() == "F21")
-                {
-                    if (chkBoxF21.Checked)
-                    {
-                        queryObj["Enabled"] = "True";
-                        queryObj.Put();
-                    }
-                    else
-                    {
-                        queryObj["Enabled"] = "False";
-                        queryObj.Put();
+                ManagementObjectSearcher moSearcherWKF2 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
+                // Only rows whose Id matches one of the strings below are written. Any other
+                // predefined key keeps its current Enabled value. A checkbox whose Id has no row here
+                // is not saved at all.
+                foreach (ManagementObject queryObj in moSearcherWKF2.Get())
+                {
+                    // The same case-sensitive Id strings as in kbStatus. A row is written only when
+                    // its Id matches one of them exactly.
+                    if (queryObj["Id"].ToString() == "LShift+LAlt+PrintScrn")
+                    {
+                        if (chkBoxLeftAltLeftShiftPrintScreen.Checked)
+                        {
+                            // Checked is written as "True" and unchecked as "False", matching the
+                            // capitalised test in kbStatus, so a saved box reads back in the same
+                            // state.
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "LShift+LAlt+NumLock")
+                    {
+                        if (chkBoxLeftAltLeftShiftNumLock.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+U")
+                    {
+                        if (chkBoxWindowsU.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Alt+F4")
+                    {
+                        if (chkBoxAltF4.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl+F4")
+                    {
+                        if (chkBoxCtrlF4.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+F1")
+                    {
+                        if (chkBoxWindowsF1.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Alt+Space")
+                    {
+                        if (chkBoxAltSpacebar.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl+Esc")
+                    {
+                        if (chkBoxCtrlEsc.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl+Win+F")
+                    {
+                        if (chkBoxCtrlWindowsF.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Break")
+                    {
+                        if (chkBoxWindowsBreak.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+E")
+                    {
+                        if (chkBoxWindowsE.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+F")
+                    {
+                        if (chkBoxWindowsF.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+P")
+                    {
+                        if (chkBoxWindowsP.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+R")
+                    {
+                        if (chkBoxWindowsR.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Alt+Tab")
+                    {
+                        if (chkBoxAltTab.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl+Tab")
+                    {
+                        if (chkBoxCtrlTab.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Tab")
+                    {
+                        if (chkBoxWindowsTab.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+D")
+                    {
+                        if (chkBoxWindowsD.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+M")
+                    {
+                        if (chkBoxWindowsM.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Home")
+                    {
+                        if (chkBoxWindowsHome.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+T")
+                    {
+                        if (chkBoxWindowsT.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+B")
+                    {
+                        if (chkBoxWindowsB.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+-")
+                    {
+                        if (chkBoxWindowsMinusSign.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win++")
+                    {
+                        if (chkBoxWindowsPlusSign.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Esc")
+                    {
+                        if (chkBoxWindowsEsc.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Up")
+                    {
+                        if (chkBoxWindowsUpArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Down")
+                    {
+                        if (chkBoxWindowsDownArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Left")
+                    {
+                        if (chkBoxWindowsLeftArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Right")
+                    {
+                        if (chkBoxWindowsRightArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Shift+Up")
+                    {
+                        if (chkBoxWindowsShiftUpArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Shift+Down")
+                    {
+                        if (chkBoxWindowsShiftDownArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Shift+Left")
+                    {
+                        if (chkBoxWindowsShiftLeftArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Shift+Right")
+                    {
+                        if (chkBoxWindowsShiftRightArrow.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Space")
+                    {
+                        if (chkBoxWindowsSpacebar.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+O")
+                    {
+                        if (chkBoxWindowsO.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+PageUp")
+                    {
+                        if (chkBoxWindowsPageUp.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+PageDown")
+                    {
+                        if (chkBoxWindowsPageDown.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+.")
+                    {
+                        if (chkBoxWindowsPeriod.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+C")
+                    {
+                        if (chkBoxWindowsC.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+I")
+                    {
+                        if (chkBoxWindowsI.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+K")
+                    {
+                        if (chkBoxWindowsK.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+H")
+                    {
+                        if (chkBoxWindowsH.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Q")
+                    {
+                        if (chkBoxWindowsQ.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+W")
+                    {
+                        if (chkBoxWindowsW.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+Z")
+                    {
+                        if (chkBoxWindowsZ.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+/")
+                    {
+                        if (chkBoxWindowsSlash.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+J")
+                    {
+                        if (chkBoxWindowsJ.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+,")
+                    {
+                        if (chkBoxWindowsComma.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+V")
+                    {
+                        if (chkBoxWindowsV.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Alt")
+                    {
+                        if (chkBoxAlt.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Application")
+                    {
+                        if (chkBoxApplication.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl")
+                    {
+                        if (chkBoxCtrl.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Shift")
+                    {
+                        if (chkBoxShift.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Windows")
+                    {
+                        if (chkBoxWindows.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Ctrl+Alt+Del")
+                    {
+                        if (chkBoxCtrlAltDelete.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Shift+Ctrl+Esc")
+                    {
+                        if (chkBoxShiftCtrlEsc.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "Win+L")
+                    {
+                        if (chkBoxWindowsL.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "LaunchMail")
+                    {
+                        if (chkBoxLaunchMail.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "LaunchMediaSelect")
+                    {
+                        if (chkBoxLaunchMediaSelect.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "LaunchApp1")
+                    {
+                        if (chkBoxLaunchApp1.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "LaunchApp2")
+                    {
+                        if (chkBoxLaunchApp2.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserBack")
+                    {
+                        if (chkBoxBrowserBack.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserForward")
+                    {
+                        if (chkBoxBrowserForward.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserRefresh")
+                    {
+                        if (chkBoxBrowserRefresh.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserStop")
+                    {
+                        if (chkBoxBrowserStop.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserSearch")
+                    {
+                        if (chkBoxBrowserSearch.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserFavorites")
+                    {
+                        if (chkBoxBrowserFavorites.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "BrowserHome")
+                    {
+                        if (chkBoxBrowserHome.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "VolumeMute")
+                    {
+                        if (chkBoxVolumeMute.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "VolumeDown")
+                    {
+                        if (chkBoxVolumeDown.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "VolumeUp")
+                    {
+                        if (chkBoxVolumeUp.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "MediaNext")
+                    {
+                        if (chkBoxMediaNext.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "MediaPrev")
+                    {
+                        if (chkBoxMediaPrev.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "MediaStop")
+                    {
+                        if (chkBoxMediaStop.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "MediaPlayPause")
+                    {
+                        if (chkBoxMediaPlayPause.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    // AltWin, CtrlWin and ShiftWin are written to WMI here from the same checkboxes
+                    // that are also written to the registry further down. Both stores end up with the
+                    // same state. On the next read the registry copy is what the boxes show.
+                    if (queryObj["Id"].ToString() == "AltWin")
+                    {
+                        if (chkBoxAltWin.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "CtrlWin")
+                    {
+                        if (chkBoxCtrlWindows.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "ShiftWin")
+                    {
+                        if (chkBoxShiftWin.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
+                    }
+                    if (queryObj["Id"].ToString() == "F21")
+                    {
+                        if (chkBoxF21.Checked)
+                        {
+                            queryObj["Enabled"] = "True";
+                            queryObj.Put();
+                        }
+                        else
+                        {
+                            queryObj["Enabled"] = "False";
+                            queryObj.Put();
+                        }
                     }
                 }
-            }
 
 
-            //Set HKLM Registry
-            if (!(chkBoxAltWin.Checked))
-            {
-                // Registry.SetValue creates the KeyboardFilter key if it is missing and stores the
-                // text as a string value. Writing under HKEY_LOCAL_MACHINE needs an elevated
-                // process, otherwise an UnauthorizedAccessException ends the save here.
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Alt+Win", @"Allowed");
+                //Set HKLM Registry
+                if (!(chkBoxAltWin.Checked))
+                {
+                    // Registry.SetValue creates the KeyboardFilter key if it is missing and stores the
+                    // text as a string value. Writing under HKEY_LOCAL_MACHINE needs an elevated
+                    // process, otherwise an UnauthorizedAccessException ends the save here.
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Alt+Win", @"Allowed");
+                }
+                else
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Alt+Win", @"Blocked");
+                }
+                if (!(chkBoxCtrlWindows.Checked))
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Ctrl+Win", @"Allowed");
+                }
+                else
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Ctrl+Win", @"Blocked");
+                }
+                if (!(chkBoxEscape.Checked))
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Escape", @"Allowed");
+                }
+                else
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Escape", @"Blocked");
+                }
+                if (!(chkBoxShiftWin.Checked))
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Shift+Win", @"Allowed");
+                }
+                else
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Shift+Win", @"Blocked");
+                }
+                if (!(chkBoxWindowsEnter.Checked))
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Win+Enter", @"Allowed");
+                }
+                else
+                {
+                    Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Win+Enter", @"Blocked");
+                }
+                // Reached only when every WMI write and every registry write has succeeded. The text
+                // does not depend on UWF, so with UWF on it appears even if the changes are later
+                // discarded.
+                lblStatus.Text = "Changes Saved.";
             }
-            else
+            catch (Exception err)
             {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Alt+Win", @"Blocked");
+                lblStatus.Text = "Error: " + err;
             }
-            if (!(chkBoxCtrlWindows.Checked))
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Ctrl+Win", @"Allowed");
-            }
-            else
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Ctrl+Win", @"Blocked");
-            }
-            if (!(chkBoxEscape.Checked))
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Escape", @"Allowed");
-            }
-            else
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Escape", @"Blocked");
-            }
-            if (!(chkBoxShiftWin.Checked))
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Shift+Win", @"Allowed");
-            }
-            else
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Shift+Win", @"Blocked");
-            }
-            if (!(chkBoxWindowsEnter.Checked))
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Win+Enter", @"Allowed");
-            }
-            else
-            {
-                Registry.SetValue(@"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows Embedded\KeyboardFilter", @"Win+Enter", @"Blocked");
-            }
-            // Reached only when every WMI write and every registry write has succeeded. The text
-            // does not depend on UWF, so with UWF on it appears even if the changes are later
-            // discarded.
-            lblStatus.Text = "Changes Saved.";
         }
 
         /// <summary>
