@@ -48,7 +48,24 @@ namespace WeatherStationSim
             };
 
 
-            DeviceRegistrationResult result = await pdc.RegisterAsync(provAdditionalData);
+            DeviceRegistrationResult result;
+            try
+            {
+                result = await pdc.RegisterAsync(provAdditionalData);
+            }
+            catch (Exception ex)
+            {
+                // A registration that fails, as on a network error, is shown and nothing is sent.
+                Application.Current.Dispatcher.Invoke(() => txtStatus.Content = "Registration failed: " + ex.Message);
+                return;
+            }
+
+            // Only an assigned registration names a hub; a wrong scope or key leaves none.
+            if (result.Status != ProvisioningRegistrationStatusType.Assigned)
+            {
+                Application.Current.Dispatcher.Invoke(() => txtStatus.Content = "Registration failed: " + result.Status);
+                return;
+            }
 
             // The hub identity uses the device id returned by registration, authenticated with the
             // same symmetric key.
@@ -89,7 +106,15 @@ namespace WeatherStationSim
                 var json = System.Text.Json.JsonSerializer.Serialize(values);
 
                 Microsoft.Azure.Devices.Client.Message message = new(Encoding.ASCII.GetBytes(json));
-                await deviceClient.SendEventAsync(message);
+                try
+                {
+                    await deviceClient.SendEventAsync(message);
+                }
+                catch (Exception ex)
+                {
+                    // A failed send is shown, and the next reading is sent as usual.
+                    Application.Current.Dispatcher.Invoke(() => txtStatus.Content = "Send failed: " + ex.Message);
+                }
                 
                 // This sets the five-second interval between readings.
                 Thread.Sleep(5000);

@@ -29,17 +29,25 @@ namespace Microsoft.Azure.Devices.Provisioning.Client
         public string JsonData { get; set; }
     }
 
+    public enum ProvisioningRegistrationStatusType
+    {
+        Assigned,
+    }
+
     public class DeviceRegistrationResult
     {
-        public DeviceRegistrationResult(string deviceId, string assignedHub)
+        public DeviceRegistrationResult(string deviceId, string assignedHub, ProvisioningRegistrationStatusType status)
         {
             DeviceId = deviceId;
             AssignedHub = assignedHub;
+            Status = status;
         }
 
         public string DeviceId { get; }
 
         public string AssignedHub { get; }
+
+        public ProvisioningRegistrationStatusType Status { get; }
     }
 
     public class ProvisioningDeviceClient
@@ -66,13 +74,13 @@ namespace Microsoft.Azure.Devices.Provisioning.Client
         }
 
         /// <summary>
-        /// Registers the device under its security provider's registration id, on the hub that
-        /// IOT_HUB_HOSTNAME names, or on this machine.
+        /// Registers the device under its security provider's registration id, assigned to the
+        /// hub that IOT_HUB_HOSTNAME names, or to this machine.
         /// </summary>
         public Task<DeviceRegistrationResult> RegisterAsync(ProvisioningRegistrationAdditionalData data)
         {
             string hub = Environment.GetEnvironmentVariable("IOT_HUB_HOSTNAME") ?? "localhost";
-            return Task.FromResult(new DeviceRegistrationResult(securityProvider.GetRegistrationID(), hub));
+            return Task.FromResult(new DeviceRegistrationResult(securityProvider.GetRegistrationID(), hub, ProvisioningRegistrationStatusType.Assigned));
         }
     }
 }
