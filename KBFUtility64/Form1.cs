@@ -84,8 +84,8 @@ namespace KBFUtility64
             }
                 // Each WEKF_Settings row is one name/value pair. Only the three names tested below
                 // reach the form.
-                ManagementObjectSearcher moSearcherWKF1 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
-                foreach (ManagementObject queryObj in moSearcherWKF1.Get())
+                ManagementObjectSearcher moSearcherSettings = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
+                foreach (ManagementObject queryObj in moSearcherSettings.Get())
                 {
                     // queryObj["Name"] is converted with ToString. A row whose Name is null throws
                     // NullReferenceException, which ends the whole refresh. In the constructor
@@ -124,8 +124,8 @@ namespace KBFUtility64
                 }
                 // Rows are keyed by Id. A checkbox keeps its previous state, which is unchecked on
                 // first load, when no row with its Id is returned.
-                ManagementObjectSearcher moSearcherWKF2 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
-                foreach (ManagementObject queryObj in moSearcherWKF2.Get())
+                ManagementObjectSearcher moSearcherPredefinedKey = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
+                foreach (ManagementObject queryObj in moSearcherPredefinedKey.Get())
                 {
                     // The Id tests are exact and case-sensitive. An Id that differs in any
                     // character leaves its checkbox untouched instead of unchecking it.
@@ -1074,10 +1074,10 @@ namespace KBFUtility64
                 ManagementScope managementScope = new ManagementScope(@"root\standardcimv2\embedded");
                 // This builds the class path from the scope's namespace. GetInstances then lists
                 // every UWF_Filter instance in it.
-                ManagementClass dismgtClass = new ManagementClass(managementScope.Path.Path, "UWF_Filter", null);
+                ManagementClass uwfClass = new ManagementClass(managementScope.Path.Path, "UWF_Filter", null);
                 // An empty collection means no UWF_Filter instance was returned. The loop does not
                 // run and no warning appears.
-                ManagementObjectCollection collection = dismgtClass.GetInstances();
+                ManagementObjectCollection collection = uwfClass.GetInstances();
                 foreach (ManagementObject obj in collection)
                 {
                     // Only CurrentEnabled is checked. A filter that is off now but set to turn on
@@ -1196,12 +1196,12 @@ namespace KBFUtility64
             {
                 // The rows are queried again instead of reusing the objects loaded by kbStatus. Each
                 // Put therefore goes to an instance fetched just now.
-                ManagementObjectSearcher moSearcherWKF1 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
+                ManagementObjectSearcher moSearcherSettings = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_Settings");
                 // Each matching row is written with its own Put as soon as it is reached. If a
                 // query, a null Name or a Put throws, the rows already written stay changed. The
                 // rows after it, the registry values and the "Changes Saved." text are all skipped,
                 // and the status bar shows the error.
-                foreach (ManagementObject queryObj in moSearcherWKF1.Get())
+                foreach (ManagementObject queryObj in moSearcherSettings.Get())
                 {
                     if (queryObj["Name"].ToString() == "DisableKeyboardFilterForAdministrators")
                     {
@@ -1246,11 +1246,11 @@ namespace KBFUtility64
                     }
                 }
 
-                ManagementObjectSearcher moSearcherWKF2 = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
+                ManagementObjectSearcher moSearcherPredefinedKey = new ManagementObjectSearcher("root\\StandardCimv2\\embedded", "SELECT * FROM WEKF_PredefinedKey");
                 // Only rows whose Id matches one of the strings below are written. Any other
                 // predefined key keeps its current Enabled value. A checkbox whose Id has no row here
                 // is not saved at all.
-                foreach (ManagementObject queryObj in moSearcherWKF2.Get())
+                foreach (ManagementObject queryObj in moSearcherPredefinedKey.Get())
                 {
                     // The same case-sensitive Id strings as in kbStatus. A row is written only when
                     // its Id matches one of them exactly.

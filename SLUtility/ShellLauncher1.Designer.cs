@@ -355,7 +355,7 @@ namespace SLUtility
             this.btnOpenFileUserShell.TabIndex = 28;
             this.btnOpenFileUserShell.Text = "OpenFile";
             this.btnOpenFileUserShell.UseVisualStyleBackColor = true;
-            this.btnOpenFileUserShell.Click += new System.EventHandler(this.button1_Click);
+            this.btnOpenFileUserShell.Click += new System.EventHandler(this.btnOpenFileUserShell_Click);
             // 
             // txtUserAccount
             // 

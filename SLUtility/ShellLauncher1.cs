@@ -52,12 +52,12 @@ namespace SLUtility
             
             try
             {
-                ManagementBaseObject customLauncher = mc.InvokeMethod("GetDefaultShell", null, null);
-                txtDefaultShell.Text = customLauncher["Shell"].ToString();
+                ManagementBaseObject defaultShell = mc.InvokeMethod("GetDefaultShell", null, null);
+                txtDefaultShell.Text = defaultShell["Shell"].ToString();
                 // DefaultAction codes map 0 to restart shell, 1 to restart device, 2 to shutdown
                 // and 3 to do nothing. The setters below write the same codes. Any other value
                 // leaves the radio buttons as they were.
-                switch (customLauncher["DefaultAction"].ToString())
+                switch (defaultShell["DefaultAction"].ToString())
                 {
                     case "0":
                         rbRestartApp.Checked = true; break;
@@ -427,7 +427,7 @@ namespace SLUtility
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnOpenFileUserShell_Click(object sender, EventArgs e)
         {
             openFileDialog1.Filter = "exe files (*.exe)|*.exe|All files (*.*)|*.*" ;
             openFileDialog1.FilterIndex = 1;

@@ -34,9 +34,9 @@ namespace kbfmgr64
             // error is swallowed so the tool still works on devices without UWF.
             try
             {
-                ManagementClass ManageClass_1 = new ManagementClass(scope.Path.Path, "UWF_Filter", null);
+                ManagementClass uwfClass = new ManagementClass(scope.Path.Path, "UWF_Filter", null);
 
-                foreach (ManagementObject InstanceObject in ManageClass_1.GetInstances())
+                foreach (ManagementObject InstanceObject in uwfClass.GetInstances())
                 {
                     // The warning prints once for each instance that is currently enabled. It does
                     // not stop the command that follows.

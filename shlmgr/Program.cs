@@ -14,8 +14,8 @@ namespace shlmgr
             CCbanner();
 
             // check for optional feature installed
-            ManagementScope WmithMgntScope = new ManagementScope(@"root\standardcimv2\embedded");
-            ManagementClass WESLclass = new ManagementClass(WmithMgntScope.Path.Path, "WESL_UserSetting", null)
+            ManagementScope WmiScope = new ManagementScope(@"root\standardcimv2\embedded");
+            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null)
             {  };
 
             try
@@ -40,7 +40,7 @@ namespace shlmgr
             {
 
                 
-                ManagementClass CheckUWF = new ManagementClass(WmithMgntScope.Path.Path, "UWF_Filter", null)
+                ManagementClass CheckUWF = new ManagementClass(WmiScope.Path.Path, "UWF_Filter", null)
                 {   };
 
                 // Every UWF_Filter instance is checked, so more than one warning can print; an
@@ -248,8 +248,8 @@ namespace shlmgr
         // --------------------------
         static void SLstatus()
         {
-            ManagementScope WmithMgntScope = new ManagementScope(@"root\standardcimv2\embedded");
-            ManagementClass WESLclass = new ManagementClass(WmithMgntScope.Path.Path, "WESL_UserSetting", null)
+            ManagementScope WmiScope = new ManagementScope(@"root\standardcimv2\embedded");
+            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null)
             { };
             string shlenabled;
 
