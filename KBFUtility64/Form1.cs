@@ -1241,7 +1241,7 @@ namespace KBFUtility64
                         // The text goes to WMI exactly as typed. This code does no parsing or range
                         // check, so any conversion or rejection is left to the provider when Put runs.
                         // The label beside the box asks for a decimal value.
-                        queryObj["Value"] = txtBoxBreakOut.Text.ToString();
+                        queryObj["Value"] = txtBoxBreakOut.Text;
                         queryObj.Put();
                     }
                 }

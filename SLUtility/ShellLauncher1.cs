@@ -32,10 +32,10 @@ namespace SLUtility
                 sslStatus.Text = "Shell Launcher feature not enabled. Please enable the feature before using this utility";
                 // Only direct children of the form are visited. Radio buttons inside the group
                 // boxes become unusable because their parent group box is disabled.
-                foreach(var control in this.Controls)
+                foreach(Control control in this.Controls)
                 {
 
-                    ((System.Windows.Forms.Control)control).Enabled = false;
+                    control.Enabled = false;
                 }
                 
             }
@@ -331,7 +331,7 @@ namespace SLUtility
                     }
 
                     setCustomShell["SID"] = sid.ToString();
-                    setCustomShell["Shell"] = txtUserShell.Text.ToString();
+                    setCustomShell["Shell"] = txtUserShell.Text;
                     // With every user radio button cleared after a previous save, an unchanged
                     // selection sends restart shell (0).
                     setCustomShell["DefaultAction"] = 0;

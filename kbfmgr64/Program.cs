@@ -186,7 +186,7 @@ namespace kbfmgr64
                         if (result["Name"].ToString() == "BreakoutKeyScanCode")
                         {
                             // Set BreakoutKeyScanCode (decimal), e.g. backtick = 41
-                            result["Value"] = args[2].ToString();
+                            result["Value"] = args[2];
                             result.Put();
                         }
                     }
@@ -215,7 +215,7 @@ namespace kbfmgr64
                         // Key Ids are compared without regard to case, so "alt+f4" matches
                         // "Alt+F4". Every matching instance is updated. An unknown Id changes
                         // nothing and gives no message.
-                        if (result["Id"].ToString().ToUpper() == args[1].ToString().ToUpper())
+                        if (result["Id"].ToString().ToUpper() == args[1].ToUpper())
                         {
                             result["Enabled"] = "True";
                             result.Put();
@@ -244,7 +244,7 @@ namespace kbfmgr64
                     foreach (ManagementObject result in queryResults.Get())
                     {
                         // Matching works as in ENABLE. An unknown Id is silently ignored.
-                        if (result["Id"].ToString().ToUpper() == args[1].ToString().ToUpper())
+                        if (result["Id"].ToString().ToUpper() == args[1].ToUpper())
                         {
                             result["Enabled"] = "False";
                             result.Put();
@@ -256,7 +256,7 @@ namespace kbfmgr64
             // Display Help
 
             if (args.Length != 0 && (args[0].ToUpper() == "HELP" ||
-                args[0].ToString() == "?") ||
+                args[0] == "?") ||
                 args.Length == 0 ||
                 // A command without its setting, value or key id prints the usage too.
                 (args.Length == 1 && !args[0].Equals("get-config", StringComparison.OrdinalIgnoreCase)) ||

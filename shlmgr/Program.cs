@@ -15,15 +15,14 @@ namespace shlmgr
 
             // check for optional feature installed
             ManagementScope WmiScope = new ManagementScope(@"root\standardcimv2\embedded");
-            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null)
-            {  };
+            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null);
 
             try
             {
-                // The call result is unused; the call only probes whether WESL_UserSetting exists,
-                // since the method throws when Shell Launcher is not installed, and the utility
-                // exits with -1 before touching any setting.
-                ManagementBaseObject weslstatus2 = WESLclass.InvokeMethod("IsEnabled", null, null);
+                // The call only probes whether WESL_UserSetting exists, since the method throws
+                // when Shell Launcher is not installed, and the utility exits with -1 before
+                // touching any setting.
+                WESLclass.InvokeMethod("IsEnabled", null, null);
             }
             catch(Exception e1)
             {
@@ -40,8 +39,7 @@ namespace shlmgr
             {
 
                 
-                ManagementClass CheckUWF = new ManagementClass(WmiScope.Path.Path, "UWF_Filter", null)
-                {   };
+                ManagementClass CheckUWF = new ManagementClass(WmiScope.Path.Path, "UWF_Filter", null);
 
                 // Every UWF_Filter instance is checked, so more than one warning can print; an
                 // empty collection prints nothing.
@@ -97,7 +95,7 @@ namespace shlmgr
                 try
                 {
                     // shlmgr set-defaultshell explorer.exe 0    
-                    DefShellParams["Shell"] = args[1].ToString();
+                    DefShellParams["Shell"] = args[1];
                     // try parsing action first
                     try
                     {
@@ -131,11 +129,11 @@ namespace shlmgr
                     ManagementBaseObject ShellRemove = WESLclass.GetMethodParameters("RemoveCustomShell");
                     // Translate throws when the account does not exist, which lands in the usage
                     // message below, so only existing users can be given a shell.
-                    NTAccount UserAccount = new NTAccount(args[1].ToString());
+                    NTAccount UserAccount = new NTAccount(args[1]);
                     SecurityIdentifier SID = (SecurityIdentifier)UserAccount.Translate(typeof(SecurityIdentifier));
                     
                     ShellParams["SID"] = SID.ToString();
-                    ShellParams["Shell"] = args[2].ToString();
+                    ShellParams["Shell"] = args[2];
                     // remove original SID shell prior to creating new shell
                     try
                     {
@@ -181,7 +179,7 @@ namespace shlmgr
                 {
                     // Name-to-SID translation fails for unknown users and is reported through the
                     // usage message below.
-                    NTAccount UserAccount = new NTAccount(args[1].ToString());
+                    NTAccount UserAccount = new NTAccount(args[1]);
                     SecurityIdentifier SID = (SecurityIdentifier)UserAccount.Translate(typeof(SecurityIdentifier));
                     RemUserShellParams["SID"] = SID.ToString();
 
@@ -198,7 +196,7 @@ namespace shlmgr
 
 
             // see if the user was asking for help or didn't speciy enough parameters
-            if ((args.Length != 0 && (args[0].ToUpper() == "HELP" || args[0].ToString() == "?"))
+            if ((args.Length != 0 && (args[0].ToUpper() == "HELP" || args[0] == "?"))
                 || args.Length == 0
                 || args.Length !=0 &&
                 !(
@@ -249,8 +247,7 @@ namespace shlmgr
         static void SLstatus()
         {
             ManagementScope WmiScope = new ManagementScope(@"root\standardcimv2\embedded");
-            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null)
-            { };
+            ManagementClass WESLclass = new ManagementClass(WmiScope.Path.Path, "WESL_UserSetting", null);
             string shlenabled;
 
             // Unlike Main, this call is not guarded, so a failure here ends the listing with an
